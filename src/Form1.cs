@@ -80,7 +80,10 @@ namespace m1
             // the button, so only the left and right ends come out rounded.
             rect.Inflate(0, 35);
             path.AddEllipse(rect);
+            var oldRegion = Button1.Region;
             Button1.Region = new Region(path);
+            oldRegion?.Dispose();
+            path.Dispose();
         }
 
         private void PictureBox1_Click_1(object sender, EventArgs e)
