@@ -56,10 +56,10 @@ namespace m1
         private void Timer1_Tick(object sender, EventArgs e)
         {
             // Timer1 fires every 60000 ms, so ten ticks close the form after ten minutes.
-            checked { tickCount += 1L; }
-            if (tickCount == 10L)
+            tickCount += 1;
+            if (tickCount == 10)
             {
-                tickCount = 0L;
+                tickCount = 0;
                 Close();
             }
         }
