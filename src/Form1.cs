@@ -30,10 +30,10 @@ namespace m1
         {
             MaximizeBox = false;
             MinimizeBox = false;
-            var b = MyProject.Computer.Screen.WorkingArea;
+            var workingArea = MyProject.Computer.Screen.WorkingArea;
             // The working area excludes the taskbar, so the form sits flush against the
             // bottom-right corner above it.
-            Location = new Point(b.Width - Width, b.Height - Height);
+            Location = new Point(workingArea.Width - Width, workingArea.Height - Height);
             // Re-parenting onto the banner lets the transparent background show the image rather
             // than the form colour.
             Label2.Parent = PictureBox1;
